@@ -198,7 +198,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                 new StateDiscreteValueType()
                 {
                     Id = "MISSING",
-                    StateTypeId = "POWER_MIS",
+                    StateTypeId = "POWER_BAT",
                     Name = Resources.StateValue_POWER_BAT_MISSING,
                     Description = Resources.StateValue_POWER_BAT_MISSING,
                     Tags = new[] { "Integration" },

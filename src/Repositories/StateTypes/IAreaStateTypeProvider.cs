@@ -1,0 +1,9 @@
+namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
+{
+    /// <summary>
+    ///     Provides the area state types.
+    /// </summary>
+    public interface IAreaStateTypeProvider : IStateTypeProvider
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
+{
+    /// <summary>
+    ///     Provides the intrusion area state types.
+    /// </summary>
+    public interface IIntrusionAreaStateTypeProvider : IStateTypeProvider
+    {
+    }
+}

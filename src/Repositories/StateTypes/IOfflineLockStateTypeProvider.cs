@@ -1,0 +1,9 @@
+namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
+{
+    /// <summary>
+    ///     Provides the offline lock state types.
+    /// </summary>
+    public interface IOfflineLockStateTypeProvider : IStateTypeProvider
+    {
+    }
+}

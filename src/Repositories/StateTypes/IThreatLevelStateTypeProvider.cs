@@ -1,0 +1,9 @@
+namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
+{
+    /// <summary>
+    ///     Provides the threat level state types.
+    /// </summary>
+    public interface IThreatLevelStateTypeProvider : IStateTypeProvider
+    {
+    }
+}
