@@ -395,6 +395,12 @@ namespace Ixdalin.States.Infrastructure.Properties {
             }
         }
         
+        internal static string StateDsc_POWER_BAT_MISSING {
+            get {
+                return ResourceManager.GetString("StateDsc_POWER_BAT_MISSING", resourceCulture);
+            }
+        }
+        
         internal static string StateDsc_POWER_BAT_OK {
             get {
                 return ResourceManager.GetString("StateDsc_POWER_BAT_OK", resourceCulture);

@@ -200,7 +200,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     Id = "MISSING",
                     StateTypeId = "POWER_BAT",
                     Name = Resources.StateValue_POWER_BAT_MISSING,
-                    Description = Resources.StateValue_POWER_BAT_MISSING,
+                    Description = Resources.StateDsc_POWER_BAT_MISSING,
                     Tags = new[] { "Integration" },
                     AcsEvent = new string[0]
                 },
