@@ -2,6 +2,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
 {
     using Ixdalin.States.Domain.AggregatesModel.StatesAggregate;
     using Ixdalin.States.Infrastructure.Properties;
+    using Ixdalin.States.Infrastructure.Repositories.Constants;
 
     /// <summary>
     /// A static catalogue of state types, each built once on first access through a get-only auto
@@ -22,7 +23,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Id = "AREA_RANGE",
             Name = Resources.StateType_AREARANGE,
             Description = Resources.StateTypeDsc_AREARANGE,
-            Tags = new[] { "Integration" },
+            Tags = new[] { StateTags.Integration },
             StateValueTypes = new[]
             {
                 new StateIntegerRangeValueType() { Id = "COUNT", StateTypeId = "AREA_RANGE", Name = Resources.StateValue_AREA_COUNT, Description = Resources.StateDsc_AREA_COUNT, Minimum = 0, Maximum = int.MaxValue, AcsEvent = new []{"83886081"} },
@@ -76,7 +77,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Name = Resources.StateType_CONNECTION,
             Description = Resources.StateTypeDsc_CONNECTION,
             Categories = new[] { "StateTypeCategories.ConnectionState" },
-            Tags = new[] { "Integration" },
+            Tags = new[] { StateTags.Integration },
             DomainId = "ANY",
             StateValueTypes = new[]
             {
@@ -90,7 +91,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     Name = Resources.StateValue_CONNECTION_ONLINE,
                     Description = Resources.StateDsc_CONNECTION_ONLINE,
                     Categories = new[] { "StateValueTypeCategories.ConnectionOnline" },
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777221",
@@ -104,7 +105,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     Name = Resources.StateValue_CONNECTION_OFFLINE,
                     Description = Resources.StateDsc_CONNECTION_OFFLINE,
                     Categories = new[] { "StateValueTypeCategories.ConnectionOffline" },
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777222",
@@ -123,7 +124,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Id = "TAMPER",
             Name = Resources.StateType_TAMPER,
             Description = Resources.StateTypeDsc_TAMPER,
-            Tags = new[] { "Integration" },
+            Tags = new[] { StateTags.Integration },
             StateValueTypes = new[]
             {
                 new StateDiscreteValueType()
@@ -134,7 +135,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "TAMPER",
                     Name = Resources.StateValue_TAMPER_OK,
                     Description = Resources.StateDsc_TAMPER_OK,
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777739"
@@ -146,7 +147,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "TAMPER",
                     Name = Resources.StateValue_TAMPER_ALERT,
                     Description = Resources.StateDsc_TAMPER_ALERT,
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777738"
@@ -165,7 +166,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Id = "POWER_BAT",
             Name = Resources.StateType_POWER_BAT,
             Description = Resources.StateTypeDsc_POWER_BAT,
-            Tags = new[] { "Integration" },
+            Tags = new[] { StateTags.Integration },
             DomainId = "ANY",
             StateValueTypes = new[]
             {
@@ -177,7 +178,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "POWER_BAT",
                     Name = Resources.StateValue_POWER_BAT_OK,
                     Description = Resources.StateDsc_POWER_BAT_OK,
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777755"
@@ -189,7 +190,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "POWER_BAT",
                     Name = Resources.StateValue_POWER_BAT_ALERT,
                     Description = Resources.StateDsc_POWER_BAT_ALERT,
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777754"
@@ -201,7 +202,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "POWER_BAT",
                     Name = Resources.StateValue_POWER_BAT_MISSING,
                     Description = Resources.StateDsc_POWER_BAT_MISSING,
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new string[0]
                 },
             }
@@ -217,7 +218,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Id = "CMOS_BAT",
             Name = Resources.StateType_CMOS_BAT,
             Description = Resources.StateTypeDsc_CMOS_BAT,
-            Tags = new[] { "Integration" },
+            Tags = new[] { StateTags.Integration },
             StateValueTypes = new[]
             {
                 new StateDiscreteValueType()
@@ -226,7 +227,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "CMOS_BAT",
                     Name = Resources.StateValue_CMOS_BAT_OK,
                     Description = Resources.StateDsc_CMOS_BAT_OK,
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777757"
@@ -238,7 +239,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "CMOS_BAT",
                     Name = Resources.StateValue_CMOS_BAT_ALERT,
                     Description = Resources.StateDsc_CMOS_BAT_ALERT,
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777756"
@@ -256,7 +257,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Id = "POWER_DC",
             Name = Resources.StateType_POWER_DC,
             Description = Resources.StateTypeDsc_POWER_DC,
-            Tags = new[] { "Integration" },
+            Tags = new[] { StateTags.Integration },
             StateValueTypes = new[]
             {
                 new StateDiscreteValueType()
@@ -265,7 +266,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "POWER_DC",
                     Name = Resources.StateValue_POWER_DC_OK,
                     Description = Resources.StateDsc_POWER_DC_OK,
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777753"
@@ -277,7 +278,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "POWER_DC",
                     Name = Resources.StateValue_POWER_DC_ALERT,
                     Description = Resources.StateDsc_POWER_DC_ALERT,
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777752"
@@ -295,7 +296,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Id = "POWER_AC",
             Name = Resources.StateType_POWER_AC,
             Description = Resources.StateTypeDsc_POWER_AC,
-            Tags = new[] { "Integration" },
+            Tags = new[] { StateTags.Integration },
             DomainId = "ANY",
             StateValueTypes = new[]
             {
@@ -305,7 +306,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "POWER_AC",
                     Name = Resources.StateValue_POWER_AC_OK,
                     Description = Resources.StateDsc_POWER_AC_OK,
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777741"
@@ -317,7 +318,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "POWER_AC",
                     Name = Resources.StateValue_POWER_AC_ALERT,
                     Description = Resources.StateDsc_POWER_AC_ALERT,
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777740"
@@ -334,7 +335,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Id = "ASM",
             Name = Resources.StateType_ASM,
             Description = Resources.StateTypeDsc_ASM,
-            Tags = new[] { "Integration" },
+            Tags = new[] { StateTags.Integration },
             StateValueTypes = new[]
             {
                 new StateDiscreteValueType()
@@ -345,7 +346,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "ASM",
                     Name = Resources.StateValue_ASM_ON,
                     Description = Resources.StateDsc_ASM_ON,
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777219"
@@ -357,7 +358,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "ASM",
                     Name = Resources.StateValue_ASM_OFF,
                     Description = Resources.StateDsc_ASM_OFF,
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777220"
@@ -377,7 +378,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Name = Resources.StateType_DOOR,
             Description = Resources.StateTypeDsc_DOOR,
             Categories = new[] { "StateTypeCategories.DoorState" },
-            Tags = new[] { "Integration" },
+            Tags = new[] { StateTags.Integration },
             StateValueTypes = new[]
             {
                 new StateDiscreteValueType()
@@ -389,7 +390,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     Name = Resources.StateValue_DOOR_OPEN,
                     Description = Resources.StateDsc_DOOR_OPEN,
                     Categories = new[] { "StateValueTypeCategories.DoorStateOpen" },
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777729",
@@ -403,7 +404,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     Name = Resources.StateValue_DOOR_CLOSED,
                     Description = Resources.StateDsc_DOOR_CLOSED,
                     Categories = new[] { "StateValueTypeCategories.DoorStateClosed" },
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777732"
@@ -422,7 +423,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Name = Resources.StateType_DOOR_BOLT,
             Description = Resources.StateTypeDsc_DOOR_BOLT,
             Categories = new[] { "StateTypeCategories.DoorState" },
-            Tags = new[] { "Integration" },
+            Tags = new[] { StateTags.Integration },
             StateValueTypes = new[]
             {
                 new StateDiscreteValueType()
@@ -435,7 +436,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     Name = Resources.StateValue_DOOR_BOLT_LOCKED,
                     Description = Resources.StateDsc_DOOR_BOLT_LOCKED,
                     Categories = new[] { "StateValueTypeCategories.DoorStateLocked" },
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16778761"
@@ -448,7 +449,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     Name = Resources.StateValue_DOOR_BOLT_UNLOCKED,
                     Description = Resources.StateDsc_DOOR_BOLT_UNLOCKED,
                     Categories = new[] { "StateValueTypeCategories.DoorStateUnlocked" },
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16778760"
@@ -467,7 +468,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Name = Resources.StateType_DEVICE_MODE,
             Description = Resources.StateTypeDsc_DEVICE_MODE,
             Categories = new[] { "StateTypeCategories.DoorMode" },
-            Tags = new[] { "Integration" },
+            Tags = new[] { StateTags.Integration },
             StateValueTypes = new[]
             {
                 new StateDiscreteValueType()
@@ -479,7 +480,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     Name = Resources.StateValue_DEVICE_MODE_NORMAL,
                     Description = Resources.StateDsc_DEVICE_MODE_NORMAL,
                     Categories = new[] { "StateValueTypeCategories.DoorModeNormal" },
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777474"
@@ -492,7 +493,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     Name = Resources.StateValue_DEVICE_MODE_BLOCK,
                     Description = Resources.StateDsc_DEVICE_MODE_BLOCK,
                     Categories = new[] { "StateValueTypeCategories.DoorModeBlocked" },
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777476"
@@ -505,7 +506,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     Name = Resources.StateValue_DEVICE_MODE_MANUAL,
                     Description = Resources.StateDsc_DEVICE_MODE_MANUAL,
                     Categories = new[] { "StateValueTypeCategories.DoorModeManual" },
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777477"
@@ -518,7 +519,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     Name = Resources.StateValue_DEVICE_MODE_PERM_OPEN,
                     Description = Resources.StateDsc_DEVICE_MODE_PERM_OPEN,
                     Categories = new[] { "StateValueTypeCategories.DoorModePermanentOpen" },
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16777479"
@@ -574,11 +575,11 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Id = "READER_IDS",
             Name = Resources.StateType_READER_IDS,
             Description = Resources.StateTypeDsc_READER_IDS,
-            Tags = new[] { "Integration" },
+            Tags = new[] { StateTags.Integration },
             StateValueTypes = new[]
             {
-                new StateDiscreteValueType() { Id = "ARMED", StateTypeId = "READER_IDS", Name = Resources.StateValue_READER_IDS_ARMED, Description = Resources.StateDsc_READER_IDS_ARMED, Tags = new[] { "Integration" }, AcsEvent = new []{"16778762"} },
-                new StateDiscreteValueType() { Id = "DISARMED", StateTypeId = "READER_IDS", Name = Resources.StateValue_READER_IDS_DISARMED, Description = Resources.StateDsc_READER_IDS_DISARMED, Tags = new[] { "Integration" }, AcsEvent = new []{"16777245"} },
+                new StateDiscreteValueType() { Id = "ARMED", StateTypeId = "READER_IDS", Name = Resources.StateValue_READER_IDS_ARMED, Description = Resources.StateDsc_READER_IDS_ARMED, Tags = new[] { StateTags.Integration }, AcsEvent = new []{"16778762"} },
+                new StateDiscreteValueType() { Id = "DISARMED", StateTypeId = "READER_IDS", Name = Resources.StateValue_READER_IDS_DISARMED, Description = Resources.StateDsc_READER_IDS_DISARMED, Tags = new[] { StateTags.Integration }, AcsEvent = new []{"16777245"} },
             }
         };
 
@@ -675,7 +676,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Name = Resources.StateType_SIGNAL,
             Description = Resources.StateTypeDsc_SIGNAL,
             Categories = new[] { "StateTypeCategories.DigitalInputState", "StateTypeCategories.DigitalOutputState" },
-            Tags = new[] { "Integration" },
+            Tags = new[] { StateTags.Integration },
             StateValueTypes = new[]
             {
                 new StateDiscreteValueType()
@@ -687,7 +688,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     Name = Resources.StateValue_SIGNAL_SET,
                     Description = Resources.StateDsc_SIGNAL_SET,
                     Categories = new[] { "StateValueTypeCategories.DigitalInputSet", "StateValueTypeCategories.DigitalOutputSet" },
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16778772"
@@ -700,7 +701,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     Name = Resources.StateValue_SIGNAL_NOT_SET,
                     Description = Resources.StateDsc_SIGNAL_NOT_SET,
                     Categories = new[] { "StateValueTypeCategories.DigitalInputNotSet", "StateValueTypeCategories.DigitalOutputNotSet" },
-                    Tags = new[] { "Integration" },
+                    Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
                         "16778773"
