@@ -76,7 +76,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Id = "CONNECTION",
             Name = Resources.StateType_CONNECTION,
             Description = Resources.StateTypeDsc_CONNECTION,
-            Categories = new[] { "StateTypeCategories.ConnectionState" },
+            Categories = new[] { StateTypeCategories.ConnectionState },
             Tags = new[] { StateTags.Integration },
             DomainId = "ANY",
             StateValueTypes = new[]
@@ -90,7 +90,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "CONNECTION",
                     Name = Resources.StateValue_CONNECTION_ONLINE,
                     Description = Resources.StateDsc_CONNECTION_ONLINE,
-                    Categories = new[] { "StateValueTypeCategories.ConnectionOnline" },
+                    Categories = new[] { StateValueTypeCategories.ConnectionOnline },
                     Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
@@ -104,7 +104,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "CONNECTION",
                     Name = Resources.StateValue_CONNECTION_OFFLINE,
                     Description = Resources.StateDsc_CONNECTION_OFFLINE,
-                    Categories = new[] { "StateValueTypeCategories.ConnectionOffline" },
+                    Categories = new[] { StateValueTypeCategories.ConnectionOffline },
                     Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
@@ -377,7 +377,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Id = "DOOR",
             Name = Resources.StateType_DOOR,
             Description = Resources.StateTypeDsc_DOOR,
-            Categories = new[] { "StateTypeCategories.DoorState" },
+            Categories = new[] { StateTypeCategories.DoorState },
             Tags = new[] { StateTags.Integration },
             StateValueTypes = new[]
             {
@@ -389,7 +389,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "DOOR",
                     Name = Resources.StateValue_DOOR_OPEN,
                     Description = Resources.StateDsc_DOOR_OPEN,
-                    Categories = new[] { "StateValueTypeCategories.DoorStateOpen" },
+                    Categories = new[] { StateValueTypeCategories.DoorStateOpen },
                     Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
@@ -403,7 +403,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "DOOR",
                     Name = Resources.StateValue_DOOR_CLOSED,
                     Description = Resources.StateDsc_DOOR_CLOSED,
-                    Categories = new[] { "StateValueTypeCategories.DoorStateClosed" },
+                    Categories = new[] { StateValueTypeCategories.DoorStateClosed },
                     Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
@@ -422,7 +422,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Id = "DOOR_BOLT",
             Name = Resources.StateType_DOOR_BOLT,
             Description = Resources.StateTypeDsc_DOOR_BOLT,
-            Categories = new[] { "StateTypeCategories.DoorState" },
+            Categories = new[] { StateTypeCategories.DoorState },
             Tags = new[] { StateTags.Integration },
             StateValueTypes = new[]
             {
@@ -435,7 +435,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "DOOR_BOLT",
                     Name = Resources.StateValue_DOOR_BOLT_LOCKED,
                     Description = Resources.StateDsc_DOOR_BOLT_LOCKED,
-                    Categories = new[] { "StateValueTypeCategories.DoorStateLocked" },
+                    Categories = new[] { StateValueTypeCategories.DoorStateLocked },
                     Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
@@ -448,7 +448,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "DOOR_BOLT",
                     Name = Resources.StateValue_DOOR_BOLT_UNLOCKED,
                     Description = Resources.StateDsc_DOOR_BOLT_UNLOCKED,
-                    Categories = new[] { "StateValueTypeCategories.DoorStateUnlocked" },
+                    Categories = new[] { StateValueTypeCategories.DoorStateUnlocked },
                     Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
@@ -467,7 +467,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Id = "DEVICE_MODE",
             Name = Resources.StateType_DEVICE_MODE,
             Description = Resources.StateTypeDsc_DEVICE_MODE,
-            Categories = new[] { "StateTypeCategories.DoorMode" },
+            Categories = new[] { StateTypeCategories.DoorMode },
             Tags = new[] { StateTags.Integration },
             StateValueTypes = new[]
             {
@@ -479,7 +479,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "DEVICE_MODE",
                     Name = Resources.StateValue_DEVICE_MODE_NORMAL,
                     Description = Resources.StateDsc_DEVICE_MODE_NORMAL,
-                    Categories = new[] { "StateValueTypeCategories.DoorModeNormal" },
+                    Categories = new[] { StateValueTypeCategories.DoorModeNormal },
                     Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
@@ -492,7 +492,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "DEVICE_MODE",
                     Name = Resources.StateValue_DEVICE_MODE_BLOCK,
                     Description = Resources.StateDsc_DEVICE_MODE_BLOCK,
-                    Categories = new[] { "StateValueTypeCategories.DoorModeBlocked" },
+                    Categories = new[] { StateValueTypeCategories.DoorModeBlocked },
                     Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
@@ -505,7 +505,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "DEVICE_MODE",
                     Name = Resources.StateValue_DEVICE_MODE_MANUAL,
                     Description = Resources.StateDsc_DEVICE_MODE_MANUAL,
-                    Categories = new[] { "StateValueTypeCategories.DoorModeManual" },
+                    Categories = new[] { StateValueTypeCategories.DoorModeManual },
                     Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
@@ -518,7 +518,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "DEVICE_MODE",
                     Name = Resources.StateValue_DEVICE_MODE_PERM_OPEN,
                     Description = Resources.StateDsc_DEVICE_MODE_PERM_OPEN,
-                    Categories = new[] { "StateValueTypeCategories.DoorModePermanentOpen" },
+                    Categories = new[] { StateValueTypeCategories.DoorModePermanentOpen },
                     Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
@@ -592,7 +592,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Id = "DIP",
             Name = Resources.StateType_DIP,
             Description = Resources.StateTypeDsc_DIP,
-            Categories = new[] { "StateTypeCategories.DigitalInputState" },
+            Categories = new[] { StateTypeCategories.DigitalInputState },
             StateValueTypes = new[]
             {
                 new StateDiscreteValueType()
@@ -603,7 +603,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "DIP",
                     Name = Resources.StateValue_DIP_SET,
                     Description = Resources.StateDsc_DIP_SET,
-                    Categories = new[] { "StateValueTypeCategories.DigitalInputSet" },
+                    Categories = new[] { StateValueTypeCategories.DigitalInputSet },
                     AcsEvent = new []
                     {
                         "16778793"
@@ -615,7 +615,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "DIP",
                     Name = Resources.StateValue_DIP_NOT_SET,
                     Description = Resources.StateDsc_DIP_NOT_SET,
-                    Categories = new[] { "StateValueTypeCategories.DigitalInputNotSet" },
+                    Categories = new[] { StateValueTypeCategories.DigitalInputNotSet },
                     AcsEvent = new []
                     {
                         "16778794"
@@ -633,7 +633,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Id = "DOP",
             Name = Resources.StateType_DOP,
             Description = Resources.StateTypeDsc_DOP,
-            Categories = new[] { "StateTypeCategories.DigitalOutputState" },
+            Categories = new[] { StateTypeCategories.DigitalOutputState },
             StateValueTypes = new[]
             {
                 new StateDiscreteValueType()
@@ -644,7 +644,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "DOP",
                     Name = Resources.StateValue_DOP_SET,
                     Description = Resources.StateDsc_DOP_SET,
-                    Categories = new[] { "StateValueTypeCategories.DigitalOutputSet" },
+                    Categories = new[] { StateValueTypeCategories.DigitalOutputSet },
                     AcsEvent = new []
                     {
                         "16778795"
@@ -656,7 +656,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "DOP",
                     Name = Resources.StateValue_DOP_NOT_SET,
                     Description = Resources.StateDsc_DOP_NOT_SET,
-                    Categories = new[] { "StateValueTypeCategories.DigitalOutputNotSet" },
+                    Categories = new[] { StateValueTypeCategories.DigitalOutputNotSet },
                     AcsEvent = new []
                     {
                         "16778796"
@@ -675,7 +675,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
             Id = "LAC_SIGNAL",
             Name = Resources.StateType_SIGNAL,
             Description = Resources.StateTypeDsc_SIGNAL,
-            Categories = new[] { "StateTypeCategories.DigitalInputState", "StateTypeCategories.DigitalOutputState" },
+            Categories = new[] { StateTypeCategories.DigitalInputState, StateTypeCategories.DigitalOutputState },
             Tags = new[] { StateTags.Integration },
             StateValueTypes = new[]
             {
@@ -687,7 +687,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "LAC_SIGNAL",
                     Name = Resources.StateValue_SIGNAL_SET,
                     Description = Resources.StateDsc_SIGNAL_SET,
-                    Categories = new[] { "StateValueTypeCategories.DigitalInputSet", "StateValueTypeCategories.DigitalOutputSet" },
+                    Categories = new[] { StateValueTypeCategories.DigitalInputSet, StateValueTypeCategories.DigitalOutputSet },
                     Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
@@ -700,7 +700,7 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
                     StateTypeId = "LAC_SIGNAL",
                     Name = Resources.StateValue_SIGNAL_NOT_SET,
                     Description = Resources.StateDsc_SIGNAL_NOT_SET,
-                    Categories = new[] { "StateValueTypeCategories.DigitalInputNotSet", "StateValueTypeCategories.DigitalOutputNotSet" },
+                    Categories = new[] { StateValueTypeCategories.DigitalInputNotSet, StateValueTypeCategories.DigitalOutputNotSet },
                     Tags = new[] { StateTags.Integration },
                     AcsEvent = new []
                     {
