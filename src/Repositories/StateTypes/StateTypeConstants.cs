@@ -20,13 +20,13 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
         /// </summary>
         public static StateType AreaCounterStateType { get; } = new StateType()
         {
-            Id = "AREA_RANGE",
+            Id = StateTypeIds.AreaRange,
             Name = Resources.StateType_AREARANGE,
             Description = Resources.StateTypeDsc_AREARANGE,
             Tags = new[] { StateTags.Integration },
             StateValueTypes = new[]
             {
-                new StateIntegerRangeValueType() { Id = "COUNT", StateTypeId = "AREA_RANGE", Name = Resources.StateValue_AREA_COUNT, Description = Resources.StateDsc_AREA_COUNT, Minimum = 0, Maximum = int.MaxValue, AcsEvent = new []{"83886081"} },
+                new StateIntegerRangeValueType() { Id = "COUNT", StateTypeId = StateTypeIds.AreaRange, Name = Resources.StateValue_AREA_COUNT, Description = Resources.StateDsc_AREA_COUNT, Minimum = 0, Maximum = int.MaxValue, AcsEvent = new []{"83886081"} },
             }
         };
 
@@ -37,14 +37,14 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
         /// </summary>
         public static StateType AreaOccupancyStateType { get; } = new StateType()
         {
-            Id = "AREA",
+            Id = StateTypeIds.Area,
             Name = Resources.StateType_AREA,
             Description = Resources.StateTypeDsc_AREA,
             StateValueTypes = new[]
             {
-                new StateDiscreteValueType() { Id = "EMPTY", StateTypeId = "AREA", Name = Resources.StateValue_AREA_EMPTY, Description = Resources.StateDsc_AREA_EMPTY, AcsEvent = new []{"16778498"} },
-                new StateDiscreteValueType() { Id = "NOTEMPTY", StateTypeId = "AREA", Name = Resources.StateValue_AREA_NOTEMPTY, Description = Resources.StateDsc_AREA_NOTEMPTY, AcsEvent = new []{"16778499"} },
-                new StateDiscreteValueType() { Id = "FULL", StateTypeId = "AREA", Name = Resources.StateValue_AREA_FULL, Description = Resources.StateDsc_AREA_FULL, AcsEvent = new []{"16778497"} },
+                new StateDiscreteValueType() { Id = "EMPTY", StateTypeId = StateTypeIds.Area, Name = Resources.StateValue_AREA_EMPTY, Description = Resources.StateDsc_AREA_EMPTY, AcsEvent = new []{"16778498"} },
+                new StateDiscreteValueType() { Id = "NOTEMPTY", StateTypeId = StateTypeIds.Area, Name = Resources.StateValue_AREA_NOTEMPTY, Description = Resources.StateDsc_AREA_NOTEMPTY, AcsEvent = new []{"16778499"} },
+                new StateDiscreteValueType() { Id = "FULL", StateTypeId = StateTypeIds.Area, Name = Resources.StateValue_AREA_FULL, Description = Resources.StateDsc_AREA_FULL, AcsEvent = new []{"16778497"} },
             }
         };
 
@@ -55,13 +55,13 @@ namespace Ixdalin.States.Infrastructure.Repositories.StateTypes
         /// </summary>
         public static StateType AreaArmingStateType { get; } = new StateType()
         {
-            Id = "AREA_IDS",
+            Id = StateTypeIds.AreaIds,
             Name = Resources.StateType_AREA_IDS,
             Description = Resources.StateTypeDsc_AREA_IDS,
             StateValueTypes = new[]
             {
-                new StateDiscreteValueType() { Id = "ARMED", StateTypeId = "AREA_IDS", Name = Resources.StateValue_AREA_ARMED, Description = Resources.StateDsc_AREA_ARMED, AcsEvent = new []{"16778762"} },
-                new StateDiscreteValueType() { Id = "DISARMED", StateTypeId = "AREA_IDS", Name = Resources.StateValue_AREA_NOTARMED, Description = Resources.StateDsc_AREA_NOTARMED, AcsEvent = new []{"16777245"} },
+                new StateDiscreteValueType() { Id = "ARMED", StateTypeId = StateTypeIds.AreaIds, Name = Resources.StateValue_AREA_ARMED, Description = Resources.StateDsc_AREA_ARMED, AcsEvent = new []{"16778762"} },
+                new StateDiscreteValueType() { Id = "DISARMED", StateTypeId = StateTypeIds.AreaIds, Name = Resources.StateValue_AREA_NOTARMED, Description = Resources.StateDsc_AREA_NOTARMED, AcsEvent = new []{"16777245"} },
             }
         };
 
